@@ -401,7 +401,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			Vector2 a = default(Vector2);
-			// Only the invoker form is referenced for negation here.
+			Vector2 result = -a;
 			var invoker = new StaticFunctionInvoker<Vector2, Vector2>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -530,6 +530,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			Vector3 a = default(Vector3);
+			Vector3 result = -a;
 			var invoker = new StaticFunctionInvoker<Vector3, Vector3>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);

@@ -70,13 +70,12 @@ namespace Ludiq.Generated.Aot
 		}
 	
 		/// <summary>
-		/// No direct operator expression appears here, so only the invoker instantiation is
-		/// referenced. Negation takes one operand, so the invoker has one argument type plus the
-		/// result type.
+		/// Negation takes one operand, so the invoker has one argument type plus the result type.
 		/// </summary>
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
 			var A_0 = default(UnityEngine.Vector4);
+			var ret = (-A_0);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
 			invoker.Invoke(null, A_0);
 			invoker.Invoke(null);
