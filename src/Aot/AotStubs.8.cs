@@ -6,7 +6,7 @@ namespace Ludiq.Generated.Aot
 	/// them by reflection. Renaming or removing a stub can leave a graph call with nothing to bind
 	/// to on device.
 	/// </summary>
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The body binds to the inequality operator declared on UnityEngine.Object, not to one on
