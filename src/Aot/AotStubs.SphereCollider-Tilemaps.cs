@@ -27,30 +27,30 @@ namespace Ludiq.Generated.Aot
             // The type arguments are UnityEngine.Object twice and bool, which is the declared
             // signature of the equality operator on UnityEngine.Object. SphereCollider inherits
             // that operator, so every equality stub in this file builds this same instantiation.
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The null target fits a static operator, which has no instance. The call exists only
             // so the typed two-argument overload is compiled for these type arguments.
-            opEutty.Invoke(null, first, second);
+            invoker.Invoke(null, first, second);
             // This is a different Invoke overload from the one above. Under AOT each overload
             // needs its own reference, so removing either call can leave that path uncompiled.
-            opEutty.Invoke(null);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SphereCollider_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
+            UnityEngine.Object value = default(UnityEngine.Object);
             // The explicit cast calls UnityEngine.Object's implicit bool operator, which is the
             // check a graph uses to test whether an engine object exists. For the null reference
             // here it yields false.
-            bool bResult = (bool)result;
+            bool result = (bool)value;
             
             // This invoker has two type arguments, the single operand and the bool result, so it
             // is a different instantiation from the equality invoker.
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
             // The argument-less overload is referenced for the same reason as in the equality
             // stub.
-            opIbool.Invoke(null);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SphereCollider_op_Inequality()
@@ -63,9 +63,9 @@ namespace Ludiq.Generated.Aot
 
             // This is the same instantiation as in the equality stub. It is repeated so each stub
             // is complete by itself, and the repeat adds no new generic code.
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -78,19 +78,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpringJoint_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpringJoint_op_Inequality()
@@ -99,9 +99,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -114,19 +114,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpringJoint2D_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpringJoint2D_op_Inequality()
@@ -135,9 +135,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -150,19 +150,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Sprite_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Sprite_op_Inequality()
@@ -171,9 +171,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -185,19 +185,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpriteMask_op_Inequality()
@@ -206,9 +206,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -221,19 +221,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpriteRenderer_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SpriteRenderer_op_Inequality()
@@ -242,9 +242,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -266,11 +266,11 @@ namespace Ludiq.Generated.Aot
             // Vector2 is a value type, so under IL2CPP this accessor instantiation cannot share
             // code with reference-type instantiations. It has to appear concretely somewhere, or a
             // graph that reads or writes size has no compiled accessor to use.
-            var sizeGet = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Vector2>(null);
+            var accessor = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Vector2>(null);
             // GetValue and SetValue are separate methods on the accessor, so each needs its own
             // reference to be compiled for this type pair.
-            sizeGet.GetValue(null);
-            sizeGet.SetValue(null, default(UnityEngine.Vector2));
+            accessor.GetValue(null);
+            accessor.SetValue(null, default(UnityEngine.Vector2));
         }
 
         /// <summary>
@@ -283,19 +283,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_StateMachineBehaviour_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_StateMachineBehaviour_op_Inequality()
@@ -304,9 +304,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -318,19 +318,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_SurfaceEffector2D_op_Inequality()
@@ -339,9 +339,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -353,19 +353,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TargetJoint2D_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TargetJoint2D_op_Inequality()
@@ -374,9 +374,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -388,19 +388,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Terrain_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Terrain_op_Inequality()
@@ -409,9 +409,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -423,19 +423,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TerrainCollider_op_Inequality()
@@ -444,9 +444,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -459,19 +459,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TerrainData_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TerrainData_op_Inequality()
@@ -480,9 +480,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -494,19 +494,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TextAsset_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TextAsset_op_Inequality()
@@ -515,9 +515,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -529,19 +529,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TextMesh_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_TextMesh_op_Inequality()
@@ -550,9 +550,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -565,19 +565,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture_op_Inequality()
@@ -586,9 +586,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -600,19 +600,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture2D_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture2D_op_Inequality()
@@ -621,9 +621,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -635,19 +635,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture2DArray_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture2DArray_op_Inequality()
@@ -656,9 +656,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -670,19 +670,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture3D_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Texture3D_op_Inequality()
@@ -691,9 +691,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -706,19 +706,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_Tile_op_Inequality()
@@ -727,9 +727,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -741,19 +741,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_TileBase_op_Inequality()
@@ -762,9 +762,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -776,19 +776,19 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first == second;
 
-            var opEutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opEutty.Invoke(null, first, second);
-            opEutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
-            UnityEngine.Object result = default(UnityEngine.Object);
-            bool bResult = (bool)result;
+            UnityEngine.Object value = default(UnityEngine.Object);
+            bool result = (bool)value;
             
-            var opIbool = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            opIbool.Invoke(null, result);
-            opIbool.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, value);
+            invoker.Invoke(null);
         }
 
         public static void UnityEngine_Tilemaps_Tilemap_op_Inequality()
@@ -797,9 +797,9 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object second = default(UnityEngine.Object);
             bool result = first != second;
 
-            var opNeutty = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            opNeutty.Invoke(null, first, second);
-            opNeutty.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
     }
 }
