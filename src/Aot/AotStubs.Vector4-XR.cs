@@ -20,17 +20,17 @@ namespace Ludiq.Generated.Aot
 		{
 			// Default values are enough here, because only the types decide what is kept, not the
 			// values.
-			var A_0 = default(UnityEngine.Vector4);
-			var A_1 = default(UnityEngine.Vector4);
+			var left = default(UnityEngine.Vector4);
+			var right = default(UnityEngine.Vector4);
 			// The result is never read. The expression is here so that the operator method itself
 			// is referenced.
-			var ret = (A_0 != A_1);
+			var ret = (left != right);
 			// The type arguments must match the operator signature exactly, here two Vector4
 			// operands and a bool result. Otherwise a different instantiation is kept.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, bool>(null);
 			// Both Invoke call shapes are referenced so that each one is kept for this exact type
 			// combination.
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
@@ -40,32 +40,32 @@ namespace Ludiq.Generated.Aot
 		/// </summary>
 		public static void UnityEngine_Vector4_op_Multiply()
 		{
-			var A_0 = default(UnityEngine.Vector4);
-			var A_1 = default(float);
-			var ret = (A_0 * A_1);
+			var left = default(UnityEngine.Vector4);
+			var right = default(float);
+			var ret = (left * right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, float, UnityEngine.Vector4>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Vector4_op_Multiply_0()
 		{
-			var A_0 = default(float);
-			var A_1 = default(UnityEngine.Vector4);
+			var left = default(float);
+			var right = default(UnityEngine.Vector4);
 			// The float comes first here, e.g. 2f * (1, 2, 3, 4) gives (2, 4, 6, 8).
-			var ret = (A_0 * A_1);
+			var ret = (left * right);
 			var invoker = new StaticFunctionInvoker<float, UnityEngine.Vector4, UnityEngine.Vector4>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Vector4_op_Subtraction()
 		{
-			var A_0 = default(UnityEngine.Vector4);
-			var A_1 = default(UnityEngine.Vector4);
-			var ret = (A_0 - A_1);
+			var left = default(UnityEngine.Vector4);
+			var right = default(UnityEngine.Vector4);
+			var ret = (left - right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
@@ -74,10 +74,10 @@ namespace Ludiq.Generated.Aot
 		/// </summary>
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
-			var A_0 = default(UnityEngine.Vector4);
-			var ret = (-A_0);
+			var value = default(UnityEngine.Vector4);
+			var ret = (-value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
@@ -87,179 +87,179 @@ namespace Ludiq.Generated.Aot
 		/// </summary>
 		public static void UnityEngine_Video_VideoClip_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
 			// Unity's == on Object treats a destroyed object as equal to null, unlike a plain
 			// reference comparison.
-			var ret = (A_0 == A_1);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
+			var value = default(UnityEngine.Object);
 			// This bool conversion is false for null and for destroyed objects, not just for null
 			// references.
-			var ret = ((bool)A_0);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Video_VideoClip_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Video_VideoPlayer_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_Video_VideoPlayer_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WebCamTexture_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WebCamTexture_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WebCamTexture_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelCollider_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelCollider_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelJoint2D_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelJoint2D_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WheelJoint2D_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WindZone_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_WindZone_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
@@ -269,117 +269,117 @@ namespace Ludiq.Generated.Aot
 		/// </summary>
 		public static void UnityEngine_XR_WSA_SpatialMappingBase_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingBase_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingBase_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingCollider_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingCollider_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingCollider_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingRenderer_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingRenderer_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_SpatialMappingRenderer_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_WorldAnchor_op_Equality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 == A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left == right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_WorldAnchor_op_Implicit()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var ret = ((bool)A_0);
+			var value = default(UnityEngine.Object);
+			var ret = ((bool)value);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	
 		public static void UnityEngine_XR_WSA_WorldAnchor_op_Inequality()
 		{
-			var A_0 = default(UnityEngine.Object);
-			var A_1 = default(UnityEngine.Object);
-			var ret = (A_0 != A_1);
+			var left = default(UnityEngine.Object);
+			var right = default(UnityEngine.Object);
+			var ret = (left != right);
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, A_0, A_1);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 	}
