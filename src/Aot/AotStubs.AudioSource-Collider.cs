@@ -26,7 +26,7 @@ namespace Ludiq.Generated.Aot
 			// matter here, not the null MethodInfo. Without this instantiation written out in
 			// code, a platform with no just-in-time compiler has no machine code for it when a
 			// graph asks for it at runtime.
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Both forms of Invoke are called so that each overload gets compiled for these type
 			// arguments. This one passes the typed argument, and the next passes only the target.
 			opsinvoker.Invoke(default(object), v0);
@@ -41,7 +41,7 @@ namespace Ludiq.Generated.Aot
 			// is why the graph needs this operator rather than plain reference comparison. The
 			// stub keeps it compiled for that use.
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -55,7 +55,7 @@ namespace Ludiq.Generated.Aot
 			
 			// An action invoker returns nothing, so its type arguments are the target type
 			// followed by any parameter types; Play takes none, leaving only AudioSource.
-			var Playinvoker = new InstanceActionInvoker<UnityEngine.AudioSource>((MethodInfo)null);
+			var Playinvoker = new InstanceActionInvoker<UnityEngine.AudioSource>(null);
 			Playinvoker.Invoke(default(object));
 			// Both calls pass only the target because Play has no parameters. The second is kept
 			// to match the overload pattern of the other invokers.
@@ -73,7 +73,7 @@ namespace Ludiq.Generated.Aot
 			// The float parameter is a value type, so this invoker instantiation cannot share
 			// compiled code with reference-type ones. It has to appear explicitly for PlayDelayed
 			// to be callable from a graph.
-			var PlayDelayedinvoker = new InstanceActionInvoker<UnityEngine.AudioSource, float>((MethodInfo)null);
+			var PlayDelayedinvoker = new InstanceActionInvoker<UnityEngine.AudioSource, float>(null);
 			PlayDelayedinvoker.Invoke(default(object), v1);
 			PlayDelayedinvoker.Invoke(default(object));
 		}
@@ -88,7 +88,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -97,7 +97,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -107,7 +107,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -117,7 +117,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -126,7 +126,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -136,7 +136,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -146,7 +146,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -155,7 +155,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -165,7 +165,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -175,7 +175,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -184,7 +184,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -194,7 +194,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -204,7 +204,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -213,7 +213,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -223,7 +223,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -240,7 +240,7 @@ namespace Ludiq.Generated.Aot
 			// Two default Bounds compare equal here, but the result is unused; the stub exists for
 			// the instantiation.
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -254,7 +254,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Bounds v0 = default(UnityEngine.Bounds);
 			UnityEngine.Bounds v1 = default(UnityEngine.Bounds);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Bounds, UnityEngine.Bounds, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -264,7 +264,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -273,7 +273,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -283,7 +283,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -293,7 +293,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -302,7 +302,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -312,7 +312,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -322,7 +322,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -331,7 +331,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -341,7 +341,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -356,7 +356,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Camera v0 = UnityEngine.Camera.main;
 			
 			// A static property accessor takes no target type argument, only the property type.
-			var mainpropertyGetter = new StaticPropertyAccessor<UnityEngine.Camera>((PropertyInfo)null);
+			var mainpropertyGetter = new StaticPropertyAccessor<UnityEngine.Camera>(null);
 			// The property is static, so the target passed to GetValue is null.
 			mainpropertyGetter.GetValue(null);
 		}
@@ -366,7 +366,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -375,7 +375,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -385,7 +385,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -404,7 +404,7 @@ namespace Ludiq.Generated.Aot
 			v0.orthographicSize = default(float);
 			// The accessor's type arguments are the declaring type and the property type. GetValue
 			// and SetValue are both called below so both paths are compiled.
-			var orthographicSizepropertyGetterSetter = new InstancePropertyAccessor<UnityEngine.Camera, float>((PropertyInfo)null);
+			var orthographicSizepropertyGetterSetter = new InstancePropertyAccessor<UnityEngine.Camera, float>(null);
 			orthographicSizepropertyGetterSetter.GetValue(default(object));
 			orthographicSizepropertyGetterSetter.SetValue(default(object), default(float));
 		}
@@ -418,7 +418,7 @@ namespace Ludiq.Generated.Aot
 			// As in the other function invokers, the last type argument is the return type.
 			// Vector3 appears twice because ScreenToWorldPoint both takes and returns a Vector3,
 			// and both being value types is why this instantiation must be spelled out.
-			var ScreenToWorldPointinvoker = new InstanceFunctionInvoker<UnityEngine.Camera, UnityEngine.Vector3, UnityEngine.Vector3>((MethodInfo)null);
+			var ScreenToWorldPointinvoker = new InstanceFunctionInvoker<UnityEngine.Camera, UnityEngine.Vector3, UnityEngine.Vector3>(null);
 			ScreenToWorldPointinvoker.Invoke(default(object), v1);
 			// The target-only overload is compiled as well, matching the two-call pattern used by
 			// every invoker in this class.
@@ -430,7 +430,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -439,7 +439,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -449,7 +449,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -461,7 +461,7 @@ namespace Ludiq.Generated.Aot
 			// are stubbed here, mirroring orthographicSize.
 			UnityEngine.Camera v1 = v0.worldCamera;
 			v0.worldCamera = default(UnityEngine.Camera);
-			var worldCamerapropertyGetterSetter = new InstancePropertyAccessor<UnityEngine.Canvas, UnityEngine.Camera>((PropertyInfo)null);
+			var worldCamerapropertyGetterSetter = new InstancePropertyAccessor<UnityEngine.Canvas, UnityEngine.Camera>(null);
 			worldCamerapropertyGetterSetter.GetValue(default(object));
 			// SetValue is given a null Camera; the value does not matter, since the call only has
 			// to be compiled.
@@ -473,7 +473,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -482,7 +482,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -492,7 +492,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -502,7 +502,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -511,7 +511,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -521,7 +521,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -531,7 +531,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -540,7 +540,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -550,7 +550,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -560,7 +560,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -569,7 +569,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -579,7 +579,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -589,7 +589,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -598,7 +598,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -608,7 +608,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -618,7 +618,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -627,7 +627,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -637,7 +637,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -647,7 +647,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -656,7 +656,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -666,7 +666,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -676,7 +676,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
@@ -685,7 +685,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			opsinvoker.Invoke(default(object), v0);
 			opsinvoker.Invoke(default(object));
 		}
@@ -695,7 +695,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opInequality = v0 != v1;
-			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opInequalityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opInequalityinvoker.Invoke(default(object), v0, v1);
 			opInequalityinvoker.Invoke(default(object));
 		}
@@ -709,7 +709,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v0 = default(UnityEngine.Object);
 			UnityEngine.Object v1 = default(UnityEngine.Object);
 			bool opEquality = v0 == v1;
-			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+			var opEqualityinvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			opEqualityinvoker.Invoke(default(object), v0, v1);
 			opEqualityinvoker.Invoke(default(object));
 		}
