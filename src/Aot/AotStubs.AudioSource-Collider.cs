@@ -20,17 +20,17 @@ namespace Ludiq.Generated.Aot
 			// v0 is null, and UnityEngine.Object's implicit bool conversion yields false for null,
 			// so this line runs without throwing. The result is discarded because only the
 			// compiled call matters.
-			bool ops = (bool)v0;
+			bool opImplicit = (bool)v0;
 			// The invoker exists only so the compiler emits
 			// StaticFunctionInvoker<UnityEngine.Object, bool>. The generic type arguments are what
 			// matter here, not the null MethodInfo. Without this instantiation written out in
 			// code, a platform with no just-in-time compiler has no machine code for it when a
 			// graph asks for it at runtime.
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// Both forms of Invoke are called so that each overload gets compiled for these type
 			// arguments. This one passes the typed argument, and the next passes only the target.
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_AudioSource_op_Inequality()
@@ -96,10 +96,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Avatar_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_Avatar_op_Inequality()
@@ -125,10 +125,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AvatarMask_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_AvatarMask_op_Inequality()
@@ -154,10 +154,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Behaviour_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_Behaviour_op_Inequality()
@@ -183,10 +183,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_BillboardAsset_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_BillboardAsset_op_Inequality()
@@ -212,10 +212,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_BillboardRenderer_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_BillboardRenderer_op_Inequality()
@@ -272,10 +272,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_BoxCollider_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_BoxCollider_op_Inequality()
@@ -301,10 +301,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_BoxCollider2D_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_BoxCollider2D_op_Inequality()
@@ -330,10 +330,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_BuoyancyEffector2D_op_Inequality()
@@ -374,10 +374,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Camera_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_Camera_op_Inequality()
@@ -438,10 +438,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Canvas_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_Canvas_op_Inequality()
@@ -481,10 +481,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CanvasGroup_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CanvasGroup_op_Inequality()
@@ -510,10 +510,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CanvasRenderer_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CanvasRenderer_op_Inequality()
@@ -539,10 +539,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CapsuleCollider_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CapsuleCollider_op_Inequality()
@@ -568,10 +568,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CapsuleCollider2D_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CapsuleCollider2D_op_Inequality()
@@ -597,10 +597,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CharacterController_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CharacterController_op_Inequality()
@@ -626,10 +626,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CharacterJoint_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CharacterJoint_op_Inequality()
@@ -655,10 +655,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_CircleCollider2D_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_CircleCollider2D_op_Inequality()
@@ -684,10 +684,10 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Cloth_op_Implicit()
 		{
 			UnityEngine.Object v0 = default(UnityEngine.Object);
-			bool ops = (bool)v0;
-			var opsinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			opsinvoker.Invoke(default(object), v0);
-			opsinvoker.Invoke(default(object));
+			bool opImplicit = (bool)v0;
+			var opImplicitinvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			opImplicitinvoker.Invoke(default(object), v0);
+			opImplicitinvoker.Invoke(default(object));
 		}
 		
 		public static void UnityEngine_Cloth_op_Inequality()
