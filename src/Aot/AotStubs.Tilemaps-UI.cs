@@ -35,7 +35,7 @@ namespace Ludiq.Generated.Aot
             // The typed overload needs both operands, so passing only the target reaches a
             // different Invoke overload. That compiles this second call path as well.
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             Object p0 = default;
@@ -46,7 +46,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Inequality()
         {
             Object p0 = default;
@@ -55,7 +55,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Equality()
         {
             Object p0 = default;
@@ -64,7 +64,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             Object p0 = default;
@@ -72,7 +72,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Inequality()
         {
             Object p0 = default;
@@ -81,7 +81,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Time_deltaTime()
         {
             // deltaTime has only a getter, so this stub has no setter path. timeScale below covers
@@ -89,7 +89,7 @@ namespace Ludiq.Generated.Aot
             var r = Time.deltaTime;
             var i = new StaticPropertyAccessor<float>(null);
             i.GetValue(default);
-        } // Aot
+        }
         public static void UnityEngine_Time_timeScale()
         {
             var r = Time.timeScale;
@@ -101,7 +101,7 @@ namespace Ludiq.Generated.Aot
             // The value is typed float explicitly so the setter is compiled for the property's
             // exact value type.
             i.SetValue(default, default(float));
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
         {
             Object p0 = default;
@@ -110,7 +110,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
         {
             Object p0 = default;
@@ -118,7 +118,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
         {
             Object p0 = default;
@@ -127,7 +127,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
         {
             Object p0 = default;
@@ -136,7 +136,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
         {
             Object p0 = default;
@@ -144,7 +144,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
         {
             Object p0 = default;
@@ -153,7 +153,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
         {
             Object p0 = default;
@@ -162,7 +162,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
         {
             Object p0 = default;
@@ -170,7 +170,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
         {
             Object p0 = default;
@@ -179,7 +179,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
         {
             Object p0 = default;
@@ -188,7 +188,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
         {
             Object p0 = default;
@@ -196,7 +196,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
         {
             Object p0 = default;
@@ -205,7 +205,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioTrack_op_Equality()
         {
             Object p0 = default;
@@ -214,7 +214,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
         {
             Object p0 = default;
@@ -222,7 +222,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
         {
             Object p0 = default;
@@ -231,7 +231,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
         {
             Object p0 = default;
@@ -240,7 +240,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
         {
             Object p0 = default;
@@ -248,7 +248,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
         {
             Object p0 = default;
@@ -257,7 +257,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlTrack_op_Equality()
         {
             Object p0 = default;
@@ -266,7 +266,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
         {
             Object p0 = default;
@@ -274,7 +274,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
         {
             Object p0 = default;
@@ -283,7 +283,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_GroupTrack_op_Equality()
         {
             Object p0 = default;
@@ -292,7 +292,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             Object p0 = default;
@@ -300,7 +300,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
         {
             Object p0 = default;
@@ -309,7 +309,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
         {
             Object p0 = default;
@@ -318,7 +318,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             Object p0 = default;
@@ -326,7 +326,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
         {
             Object p0 = default;
@@ -335,7 +335,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
         {
             Object p0 = default;
@@ -344,7 +344,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
         {
             Object p0 = default;
@@ -352,7 +352,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
         {
             Object p0 = default;
@@ -361,7 +361,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TrackAsset_op_Equality()
         {
             Object p0 = default;
@@ -370,7 +370,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
         {
             Object p0 = default;
@@ -378,7 +378,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
         {
             Object p0 = default;
@@ -387,7 +387,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_TrailRenderer_op_Equality()
         {
             Object p0 = default;
@@ -396,7 +396,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_TrailRenderer_op_Implicit()
         {
             Object p0 = default;
@@ -404,7 +404,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_TrailRenderer_op_Inequality()
         {
             Object p0 = default;
@@ -413,7 +413,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_Find()
         {
             // p0 is null, so executing this stub would throw at p0.Find. The call is here only to
@@ -427,7 +427,7 @@ namespace Ludiq.Generated.Aot
             // After the default target, only the string argument is passed.
             i.Invoke(default, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_GetChild()
         {
             // default(Transform) and plain default give the same null here; only the declared type
@@ -440,7 +440,7 @@ namespace Ludiq.Generated.Aot
             var i = new InstanceFunctionInvoker<Transform, int, Transform>(null);
             i.Invoke(default, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_localScale()
         {
             Transform p0 = default;
@@ -451,7 +451,7 @@ namespace Ludiq.Generated.Aot
             var i = new InstancePropertyAccessor<Transform, Vector3>(null);
             i.GetValue(default);
             i.SetValue(default, default(Vector3));
-        } // Aot
+        }
         public static void UnityEngine_Transform_op_Equality()
         {
             Object p0 = default;
@@ -460,7 +460,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_op_Implicit()
         {
             Object p0 = default;
@@ -468,7 +468,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_op_Inequality()
         {
             Object p0 = default;
@@ -477,7 +477,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_parent()
         {
             Transform p0 = default;
@@ -489,7 +489,7 @@ namespace Ludiq.Generated.Aot
             // Both default arguments are null Transforms; the types come from the accessor's type
             // arguments.
             i.SetValue(default, default);
-        } // Aot
+        }
         public static void UnityEngine_Transform_position()
         {
             Transform p0 = default;
@@ -498,7 +498,7 @@ namespace Ludiq.Generated.Aot
             var i = new InstancePropertyAccessor<Transform, Vector3>(null);
             i.GetValue(default);
             i.SetValue(default, default(Vector3));
-        } // Aot
+        }
         public static void UnityEngine_Transform_Translate()
         {
             Transform p0 = default;
@@ -512,7 +512,7 @@ namespace Ludiq.Generated.Aot
             i.Invoke(default, p1, p2, p3);
             // Only the three-float overload of Translate is referenced by this stub.
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tree_op_Equality()
         {
             Object p0 = default;
@@ -521,7 +521,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tree_op_Implicit()
         {
             Object p0 = default;
@@ -529,7 +529,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_Tree_op_Inequality()
         {
             Object p0 = default;
@@ -538,7 +538,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_U2D_SpriteAtlas_op_Equality()
         {
             Object p0 = default;
@@ -547,7 +547,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_U2D_SpriteAtlas_op_Implicit()
         {
             Object p0 = default;
@@ -555,7 +555,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_U2D_SpriteAtlas_op_Inequality()
         {
             Object p0 = default;
@@ -564,7 +564,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
         {
             Object p0 = default;
@@ -573,7 +573,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             Object p0 = default;
@@ -581,7 +581,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
             Object p0 = default;
@@ -590,7 +590,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
         {
             Object p0 = default;
@@ -599,7 +599,7 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, Object, bool>(null);
             i.Invoke(default, p0, p1);
             i.Invoke(default);
-        } // Aot
+        }
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             Object p0 = default;
@@ -607,6 +607,6 @@ namespace Ludiq.Generated.Aot
             var i = new StaticFunctionInvoker<Object, bool>(null);
             i.Invoke(default, p0);
             i.Invoke(default);
-        } // Aot
+        }
     } // AotStubs
 } // namespace
