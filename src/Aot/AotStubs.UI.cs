@@ -365,9 +365,7 @@ public partial class AotStubs
         // The direct read throws if it ever executes.
         UnityEngine.UI.Image component = null;
         UnityEngine.Sprite value = component.sprite;
-        // The cast gives null the property's type. It matches the form the other setter stubs use,
-        // with a typed value in the assignment.
-        component.sprite = (UnityEngine.Sprite)null;
+        component.sprite = null;
         // Unlike the Button stub, the value type argument is a reference type, Sprite. The
         // accessor is still closed over Image as its instance type, and that pairing is the
         // instantiation an ahead-of-time build needs to contain.
