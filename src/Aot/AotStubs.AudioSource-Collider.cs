@@ -3,7 +3,6 @@ using UnityEngine.Experimental.Audio;
 using UnityEngine.U2D;
 using UnityEngine.Experimental.U2D;
 using System;
-using System.Reflection;
 using Ludiq;
 namespace Ludiq.Generated.Aot
 {
